@@ -2,5 +2,5 @@
 using DevExpress.UserSkins;
 
 PhotomatixEssentialsSkin skin = new PhotomatixEssentialsSkin();
-foreach (string[] info in new[] { skin.SkinInfo1, skin.SkinInfo2, skin.SkinInfo3, skin.SkinInfo4 })
+foreach (string[] info in new string[][] { skin.SkinInfo1, skin.SkinInfo2, skin.SkinInfo3, skin.SkinInfo4 })
 	System.Console.WriteLine(info[0] + " " + info[1]);
